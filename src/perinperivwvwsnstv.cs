@@ -24,7 +24,7 @@ namespace perinvewperi_ {
 		public IControl GetControl(string sControlID) {
 			try {
 				// No control is resolved here; callers always receive null and must handle that.
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 // The rethrow wraps the error in a plain System.Exception that keeps the original as
 // InnerException. Callers that catch a specific exception type will not see that type at the top
@@ -76,7 +76,7 @@ this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +
 		public IGlobalVariable GetVariable(System.String sVariable) {
 			try {
 				// No global variable is provided; callers always receive null.
-				return (IGlobalVariable) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -103,14 +103,14 @@ this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + 
 		}
 
 		/// <summary>
-		/// Returns the instance count for a data item. The shown code always returns 1, never 0, so
+		/// Returns the instance count for a data item. It always returns 1, never 0, so
 		/// callers never see an empty item from here.
 		/// </summary>
 		public System.Int64 GetDataItemInstances(System.String sLinkID, System.String sDataItemName) {
 			try {
 				// By default every data item reports exactly one instance. A caller looping from 1
 				// to this count therefore reads a single instance.
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -518,7 +518,7 @@ this.FillMessageObject("perinperivwvwsnstv : AddViewInfo()", "ILBO0003", ex.Mess
 		public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, 
 					ref System.String sControlID) {
 			try {
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -528,7 +528,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sCont
 		public IControl GetControl_Start(ref Hashtable htContextItems, 
 					ref System.String sControlID) {
 			try {
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -538,7 +538,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sCont
 		public IControl GetControl_End(ref Dictionary<string, object> htContextItems, 
 					ref System.String sControlID) {
 			try {
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -548,7 +548,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sCont
 		public IControl GetControl_End(ref Hashtable htContextItems, 
 					ref System.String sControlID) {
 			try {
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -560,7 +560,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sCont
 		public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, 
 					ref System.String sControlID, ref System.Exception exx) {
 			try {
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -570,7 +570,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sCont
 		public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, 
 					ref System.String sControlID, ref System.Exception exx) {
 			try {
-				return (IControl) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -657,7 +657,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetDataItem(sLinkID = \"" + sLinkID
 					ref System.String sDataItemName, 
 					ref Dictionary<string, object> htContextItems) {
 			try {
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -667,7 +667,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" 
 		public System.Int64 GetDataItemInstances_Start(ref System.String sLinkID, 
 					ref System.String sDataItemName, ref Hashtable htContextItems) {
 			try {
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -678,7 +678,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" 
 					ref System.String sDataItemName, 
 					ref Dictionary<string, object> htContextItems) {
 			try {
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -688,7 +688,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" 
 		public System.Int64 GetDataItemInstances_End(ref System.String sLinkID, 
 					ref System.String sDataItemName, ref Hashtable htContextItems) {
 			try {
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -701,7 +701,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" 
 					ref System.String sDataItemName, 
 					ref Dictionary<string, object> htContextItems, ref System.Exception exx) {
 			try {
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -712,7 +712,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" 
 					ref System.String sDataItemName, ref Hashtable htContextItems, 
 					ref System.Exception exx) {
 			try {
-				return (System.Int64)1;
+				return 1;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -801,7 +801,7 @@ this.FillMessageObject("perinperivwvwsnstv : SetDataItem(sLinkID = \"" + sLinkID
 		public IGlobalVariable GetVariable(ref System.String sVariable, 
 					ref Dictionary<string, object> htContextItems) {
 			try {
-				return (IGlobalVariable) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -811,7 +811,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetVariable(sVariable = \"" + sVari
 		public IGlobalVariable GetVariable(ref System.String sVariable, 
 					ref Hashtable htContextItems) {
 			try {
-				return (IGlobalVariable) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -1360,7 +1360,7 @@ this.FillMessageObject("perinperivwvwsnstv : PreProcess3()", "ILBO0013", exx.Mes
 					ref Dictionary<string, object> htContextItems) {
 			try {
 				// The hook variant returns null, whereas the plain GetContextValue returns true.
-				return (System.Object) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -1370,7 +1370,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" 
 		public System.Object GetContextValue_Start(ref System.String sContextName, 
 					ref Hashtable htContextItems) {
 			try {
-				return (System.Object) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -1381,7 +1381,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" 
 		public System.Object GetContextValue_End(ref System.String sContextName, 
 					ref Dictionary<string, object> htContextItems) {
 			try {
-				return (System.Object) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -1391,7 +1391,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" 
 		public System.Object GetContextValue_End(ref System.String sContextName, 
 					ref Hashtable htContextItems) {
 			try {
-				return (System.Object) null;
+				return null;
 			} catch(Exception ex) {
 this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);				
@@ -1402,7 +1402,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" 
 		public System.Object GetContextValue_ErrHdlr(ref System.String sContextName, 
 					ref Dictionary<string, object> htContextItems, ref System.Exception ex) {
 			try {
-				return (System.Object) null;
+				return null;
 			} catch(Exception exx) {
 this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new System.Exception(exx.Message, exx);				
@@ -1412,7 +1412,7 @@ this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" 
 		public System.Object GetContextValue_ErrHdlr(ref System.String sContextName, 
 					ref Hashtable htContextItems, ref System.Exception ex) {
 			try {
-				return (System.Object) null;
+				return null;
 			} catch(Exception exx) {
 this.FillMessageObject("perinperivwvwsnstv : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new System.Exception(exx.Message, exx);				
