@@ -34,16 +34,16 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // The method label puts the argument values inside quotes, for example ep_ui_prf :
                 // GetControl(sControlID = "btn1"). A null argument concatenates as an empty
                 // string, giving sControlID = "".
-                FillMessageObject(@"ep_ui_prf : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
+                FillMessageObject(@"ep_ui_prf : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
                 // Each catch rethrows a new Exception with the same message and the caught one as
                 // InnerException. The caller sees a fresh stack trace, and the original stays
                 // reachable through InnerException.
-                throw new Exception(exIgnore.Message, exIgnore);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -57,10 +57,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -74,12 +74,12 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // sValue is copied into the message text as given, so any value passed in appears
                 // in the session message list when this path runs.
-                FillMessageObject(@"ep_ui_prf : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -93,12 +93,12 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // The error label includes the node's full OuterXml, so a large node produces a
                 // long message entry.
-                FillMessageObject(@"ep_ui_prf : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
                    
@@ -112,10 +112,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetVariable(sVariable = """ + sVariable + @""")", @"ILBO0008", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetVariable(sVariable = """ + sVariable + @""")", @"ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -132,10 +132,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -151,10 +151,10 @@ namespace perinvewperi_
                 // A count of 1, not 0. Code that iterates instances still visits one instance.
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetDataItemInstances(sLinkID = """+ sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetDataItemInstances(sLinkID = """+ sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -169,10 +169,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -183,10 +183,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -197,10 +197,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -213,10 +213,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : ResetControls()", @"ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : ResetControls()", @"ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -230,10 +230,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -243,10 +243,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -260,10 +260,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion
@@ -277,12 +277,12 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // sContextValue is an object concatenated into the label, so its ToString() text
                 // is what appears. A null value appears as nothing between "=" and ")".
-                FillMessageObject(@"ep_ui_prf : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -298,10 +298,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"ep_ui_prf : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"ep_ui_prf : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion
@@ -360,13 +360,13 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // All InitializeControls step hooks record under the same label and code ILBO0001.
                 // An entry in the message list does not tell which step (Start, End or ErrHdlr)
                 // raised it.
-                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -376,10 +376,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -389,10 +389,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -402,10 +402,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -419,10 +419,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -432,10 +432,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -445,11 +445,11 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // Every ResetControls step shares the label and code ILBO0002.
-                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -459,10 +459,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -472,10 +472,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -485,10 +485,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -498,10 +498,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -511,10 +511,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -523,11 +523,11 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
                 // Every AddViewInfo step shares the label and code ILBO0003.
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -537,10 +537,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         
@@ -554,10 +554,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -567,10 +567,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -580,10 +580,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -593,10 +593,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -606,10 +606,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -619,10 +619,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject("perinperiepselempv : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -635,10 +635,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -648,10 +648,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -661,10 +661,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -674,10 +674,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -690,10 +690,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -703,10 +703,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetControl(sControlID = """ + sControlID + @""")", @"ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -720,10 +720,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -733,10 +733,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -746,10 +746,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -759,10 +759,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -772,10 +772,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -785,10 +785,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @")", @"ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -801,10 +801,10 @@ namespace perinvewperi_
             {
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -814,10 +814,10 @@ namespace perinvewperi_
             {
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -827,10 +827,10 @@ namespace perinvewperi_
             {
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -840,10 +840,10 @@ namespace perinvewperi_
             {
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -853,10 +853,10 @@ namespace perinvewperi_
             {
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -866,10 +866,10 @@ namespace perinvewperi_
             {
                 return 1;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", @"ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -881,10 +881,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -893,10 +893,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -905,10 +905,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -917,10 +917,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -929,10 +929,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -941,10 +941,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetDataItem(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""", nInstance = " + nInstance + @", sValue = """ + sValue + @""")", @"ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -957,10 +957,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetVariable(sVariable = """ + sVariable + @""")", @"ILBO0008", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetVariable(sVariable = """ + sVariable + @""")", @"ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -970,10 +970,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetVariable(sVariable = """ + sVariable + @""")", @"ILBO0008", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetVariable(sVariable = """ + sVariable + @""")", @"ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -991,9 +991,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);          
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);          
                 return false;
             }
         }
@@ -1005,9 +1005,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1023,9 +1023,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1037,9 +1037,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1054,9 +1054,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1068,9 +1068,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1085,9 +1085,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1099,9 +1099,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1116,9 +1116,9 @@ namespace perinvewperi_
             {                                
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1130,9 +1130,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1148,9 +1148,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1162,9 +1162,9 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", exIgnore.Message);
+                FillMessageObject(@"perinperiepselempv : PerformTask(sControlID = """ + sControlID + @""",  sEventName = """ + sEventName + @""", sEventDetails = """ + sEventDetails + @""")", @"ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1178,10 +1178,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1190,10 +1190,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1206,10 +1206,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1218,10 +1218,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1230,10 +1230,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1242,10 +1242,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1254,10 +1254,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1266,10 +1266,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : UpdateScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo =""" + nodeScreenInfo.OuterXml + @""")", @"ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1282,10 +1282,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1295,10 +1295,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1308,10 +1308,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1321,10 +1321,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1334,10 +1334,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1347,10 +1347,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1360,10 +1360,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1373,10 +1373,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1389,10 +1389,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1402,10 +1402,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1415,10 +1415,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1428,10 +1428,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1441,10 +1441,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1454,10 +1454,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess2()", @"ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1467,10 +1467,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1480,10 +1480,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1496,10 +1496,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1509,10 +1509,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess1()", @"ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1522,10 +1522,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1535,10 +1535,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1548,10 +1548,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1561,10 +1561,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : PreProcess3()", @"ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1577,10 +1577,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1590,10 +1590,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1603,10 +1603,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1616,10 +1616,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1629,10 +1629,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1642,10 +1642,10 @@ namespace perinvewperi_
             {
                 return null;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetContextValue(sContextName = """ + sContextName + @""")", @"ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1657,10 +1657,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1669,10 +1669,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1681,10 +1681,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1693,10 +1693,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1705,10 +1705,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1717,10 +1717,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : SetContextValue(sContextName = """ + sContextName + @""", sContextValue = " + sContextValue + @")", @"ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1732,10 +1732,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1744,10 +1744,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1756,10 +1756,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1768,10 +1768,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1780,10 +1780,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1792,10 +1792,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetScreenData(sTabName = """ + sTabName + @""", nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""")", @"ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1807,10 +1807,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1819,10 +1819,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1831,10 +1831,10 @@ namespace perinvewperi_
             try
             {
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetTaskData(sTabName = """ + sTabName + @""", sTaskName = """ + sTaskName + @""",  nodeScreenInfo = """ + nodeScreenInfo.OuterXml + @""" )", @"ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1847,10 +1847,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1860,10 +1860,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1873,10 +1873,10 @@ namespace perinvewperi_
             {
                 return "";
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : GetDisplayURL(sTabName = """ + sTabName + @""")", @"ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1889,10 +1889,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : ExecuteService(sServiceName = """ + sServiceName + @""")", @"ILBO0019", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : ExecuteService(sServiceName = """ + sServiceName + @""")", @"ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1902,10 +1902,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : ExecuteService(sServiceName = """ + sServiceName + @""")", @"ILBO0019", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : ExecuteService(sServiceName = """ + sServiceName + @""")", @"ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1918,10 +1918,10 @@ namespace perinvewperi_
             {
                 return true;
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
-                FillMessageObject(@"perinperiepselempv : ExecuteService(sServiceName = """ + sServiceName + @""")", @"ILBO0019", exIgnore.Message);
-                throw new Exception(exIgnore.Message, exIgnore);
+                FillMessageObject(@"perinperiepselempv : ExecuteService(sServiceName = """ + sServiceName + @""")", @"ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion
@@ -1952,7 +1952,7 @@ namespace perinvewperi_
                 // two trailing values.
                 msgsss.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
-            catch (Exception exIgnore)
+            catch (Exception e)
             {
             }
         }
