@@ -1945,12 +1945,12 @@ namespace perinvewperi_
                 // Reads the session manager from the ASP.NET session under the key
                 // "SessionManager". It only exists while a request with session state is running,
                 // so calls from outside a request end in the swallowed catch.
-                ISessionManager sMGr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msgsss = sMGr.GetMessageObject();
+                ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage oMessage = objSessionManager.GetMessageObject();
                 // The arguments go in the order code, text, method label, an empty fourth value
                 // and the fixed string "5". Every message from this class is added with these same
                 // two trailing values.
-                msgsss.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception e)
             {

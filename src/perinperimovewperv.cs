@@ -1969,9 +1969,9 @@ public void FillMessageObject(string sMethod , string sErrNumber,  string sErrMe
  // The session manager is read from the ASP.NET session under the "SessionManager" key. With no
  // current HTTP context, no session, or no entry under that key, the cast or the following call
  // throws, and the empty catch below swallows it.
- ISessionManager objSessionManage = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+ ISessionManager objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-            IMessage oMessage = objSessionManage.GetMessageObject();
+            IMessage oMessage = objSessionManager.GetMessageObject();
             // Records the error number, the message text and the method label with an empty fourth
             // argument and a severity of "5". Every caller in this class passes a method label
             // that names the hook and the arguments it received.
